@@ -242,10 +242,10 @@ namespace SuperCiclica
 
             for(int indice = datoStat.idxEstrazione + 1; indice < (datoStat.idxEstrazione + 1) + numeroColpi; indice++)
             {
-                // indice is one above the archive index read below. Past NumeroEstrazioni the
-                // window runs beyond the last draw, so the entry is marked in progress.
+                // indice is the archive index read below. Past the last draw the window runs
+                // beyond the archive, so the entry is marked in progress.
                 // saltaAggiornamen is never reset, so no later draw is read either.
-                if(indice > statiche.archivio.NumeroEstrazioni)
+                if(indice >= statiche.archivio.NumeroEstrazioni)
                 {
                     datoStat.inCorso = true;
                     saltaAggiornamen = true;
@@ -253,7 +253,7 @@ namespace SuperCiclica
 
                 if(!saltaAggiornamen)
                 {
-                    EstrazioneData estrazData = statiche.archivio.GetEstrazioneDiIndice(indice-1);
+                    EstrazioneData estrazData = statiche.archivio.GetEstrazioneDiIndice(indice);
                     EstrazioneRuota estrazRuota = null;
                     
                     // The two wheels are checked separately, so a combination drawn on both wheels

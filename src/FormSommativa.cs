@@ -8,10 +8,7 @@ using LottoLibraryDL;
 using MSUtilities;
 using System.Globalization;
 
-using Common;
 using LottoLibraryUI;
-using CoreLib;
-using LottoLibraryDL.db;
 
 namespace SuperCiclica
 {
@@ -52,6 +49,14 @@ namespace SuperCiclica
         private Label label14;
         private Label label9;
         private Label label7;
+        private ListView listViewDelta;
+        private ColumnHeader columnHeaderDelta;
+        private ColumnHeader columnHeaderSortite;
+        private ListView listViewSortite;
+        private ColumnHeader columnHeaderDataBase;
+        private ColumnHeader columnHeaderColpi;
+        private ColumnHeader columnHeaderRuota;
+        private ColumnHeader columnHeaderNumeri;
         private System.ComponentModel.IContainer components = null;
         #endregion User Intarface
 
@@ -116,6 +121,9 @@ namespace SuperCiclica
 
             comboBoxMeseRicerca.SelectedIndex = 0;
 
+            // "Tutti" resta all'indice 14, dopo "1a".."14a", come in FormStudioSpia.
+            for (int i = 1; i <= 14; i++) comboBoxIndiceEstrazione.Items.Add(i.ToString() + "a");
+            comboBoxIndiceEstrazione.Items.Add("Tutti");
             comboBoxIndiceEstrazione.SelectedIndex = 0;
 
             foreach (string ruota in Consts.Ruote)
@@ -137,6 +145,11 @@ namespace SuperCiclica
         private void toolStripButtonElabora_Click(object sender, EventArgs e)
         {
             Elabora();
+        }
+
+        private void toolStripButtonIndietro_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
 
@@ -161,7 +174,7 @@ namespace SuperCiclica
                 // matches and deltas stays empty.
                 if ((estrazione.Data.Year >= primoAnno) && (estrazione.Data.Year <= secondoAnno))
                 {
-                    if (estrazione.Data.Month == mese)
+                    if (estrazione.Data.Month == mese && (estrazione.IndiceNelMese == comboBoxIndiceEstrazione.SelectedIndex + 1 || comboBoxIndiceEstrazione.SelectedIndex == 14))
                     {
 
                         // The wheel index follows the order of Consts.Ruote in the combo, and the
@@ -218,6 +231,55 @@ namespace SuperCiclica
                 }
             }
 
+            MostraEsiti(deltas);
+        }
+
+        /// <summary>
+        /// Una riga per delta con il numero di sortite, dal più alto; il dettaglio segue la riga scelta.
+        /// </summary>
+        private void MostraEsiti(Dictionary<int, EsitoDelta> deltas)
+        {
+            List<EsitoDelta> ordinati = new List<EsitoDelta>(deltas.Values);
+            ordinati.Sort((esito1, esito2) => -esito1.sortite.Count.CompareTo(esito2.sortite.Count));
+
+            listViewDelta.Items.Clear();
+            listViewDelta.BeginUpdate();
+
+            foreach (EsitoDelta esitoDelta in ordinati)
+            {
+                ListViewItem item = new ListViewItem();
+                item.Text = esitoDelta._delta.ToString();
+                item.SubItems.Add(esitoDelta.sortite.Count.ToString());
+                item.Tag = esitoDelta;
+                listViewDelta.Items.Add(item);
+            }
+
+            if (listViewDelta.Items.Count > 0)
+            {
+                listViewDelta.Items[0].Selected = true;
+                listViewDelta_SelectedIndexChanged(null, null);
+            }
+            listViewDelta.EndUpdate();
+        }
+
+        private void listViewDelta_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            listViewSortite.Items.Clear();
+            listViewSortite.BeginUpdate();
+            if (listViewDelta.SelectedItems.Count == 1)
+            {
+                EsitoDelta esitoDelta = listViewDelta.SelectedItems[0].Tag as EsitoDelta;
+                foreach (Sortita s in esitoDelta.sortite)
+                {
+                    ListViewItem lvi = new ListViewItem();
+                    lvi.Text = s.DataRiferimento.ToShortDateString();
+                    lvi.SubItems.Add(s.Colpi.ToString());
+                    lvi.SubItems.Add(Consts.RuoteBreve[s.IdxRuota]);
+                    lvi.SubItems.Add(s.Numeri.Key);
+                    listViewSortite.Items.Add(lvi);
+                }
+            }
+            listViewSortite.EndUpdate();
         }
         #region Windows Form Designer generated code
 
@@ -272,6 +334,14 @@ namespace SuperCiclica
             this.toolStripButtonElabora = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonIndietro = new System.Windows.Forms.ToolStripButton();
+            this.listViewDelta = new System.Windows.Forms.ListView();
+            this.columnHeaderDelta = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderSortite = new System.Windows.Forms.ColumnHeader();
+            this.listViewSortite = new System.Windows.Forms.ListView();
+            this.columnHeaderDataBase = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderColpi = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderRuota = new System.Windows.Forms.ColumnHeader();
+            this.columnHeaderNumeri = new System.Windows.Forms.ColumnHeader();
             this.groupBoxParametri.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPosizionePrimo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownMaxElementi)).BeginInit();
@@ -640,12 +710,76 @@ namespace SuperCiclica
             this.toolStripButtonIndietro.Name = "toolStripButtonIndietro";
             this.toolStripButtonIndietro.Size = new System.Drawing.Size(68, 22);
             this.toolStripButtonIndietro.Text = "Indietro";
+            this.toolStripButtonIndietro.Click += new System.EventHandler(this.toolStripButtonIndietro_Click);
+            // 
+            // listViewDelta
+            // 
+            this.listViewDelta.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderDelta,
+            this.columnHeaderSortite});
+            this.listViewDelta.FullRowSelect = true;
+            this.listViewDelta.HideSelection = false;
+            this.listViewDelta.Location = new System.Drawing.Point(12, 295);
+            this.listViewDelta.MultiSelect = false;
+            this.listViewDelta.Name = "listViewDelta";
+            this.listViewDelta.Size = new System.Drawing.Size(200, 185);
+            this.listViewDelta.TabIndex = 31;
+            this.listViewDelta.UseCompatibleStateImageBehavior = false;
+            this.listViewDelta.View = System.Windows.Forms.View.Details;
+            this.listViewDelta.SelectedIndexChanged += new System.EventHandler(this.listViewDelta_SelectedIndexChanged);
+            // 
+            // columnHeaderDelta
+            // 
+            this.columnHeaderDelta.Text = "Delta";
+            this.columnHeaderDelta.Width = 80;
+            // 
+            // columnHeaderSortite
+            // 
+            this.columnHeaderSortite.Text = "Sortite";
+            this.columnHeaderSortite.Width = 90;
+            // 
+            // listViewSortite
+            // 
+            this.listViewSortite.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnHeaderDataBase,
+            this.columnHeaderColpi,
+            this.columnHeaderRuota,
+            this.columnHeaderNumeri});
+            this.listViewSortite.FullRowSelect = true;
+            this.listViewSortite.HideSelection = false;
+            this.listViewSortite.Location = new System.Drawing.Point(220, 295);
+            this.listViewSortite.MultiSelect = false;
+            this.listViewSortite.Name = "listViewSortite";
+            this.listViewSortite.Size = new System.Drawing.Size(723, 185);
+            this.listViewSortite.TabIndex = 32;
+            this.listViewSortite.UseCompatibleStateImageBehavior = false;
+            this.listViewSortite.View = System.Windows.Forms.View.Details;
+            // 
+            // columnHeaderDataBase
+            // 
+            this.columnHeaderDataBase.Text = "Estrazione base";
+            this.columnHeaderDataBase.Width = 120;
+            // 
+            // columnHeaderColpi
+            // 
+            this.columnHeaderColpi.Text = "Colpi";
+            // 
+            // columnHeaderRuota
+            // 
+            this.columnHeaderRuota.Text = "Ruota";
+            // 
+            // columnHeaderNumeri
+            // 
+            this.columnHeaderNumeri.Text = "Numeri";
+            this.columnHeaderNumeri.Width = 150;
             // 
             // FormSommativa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(957, 488);
+            this.Controls.Add(this.listViewSortite);
+            this.Controls.Add(this.listViewDelta);
             this.Controls.Add(this.groupBoxParametri);
             this.Controls.Add(this.toolStrip1);
             this.Name = "FormSommativa";

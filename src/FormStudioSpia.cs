@@ -268,10 +268,9 @@ namespace SuperCiclica
 
             foreach (Sortita s in _sortiteNumeriSpia)
             {
-                // Because the draw read is i - 1, this covers draws s.IdxEstrazione through
-                // s.IdxEstrazione + _colpi. For example, a hit at 100 with 3 colpi reads draws 100
-                // to 103.
-                for (int i = s.IdxEstrazione + 1; i <= (s.IdxEstrazione + _colpi + 1) ; i++)
+                // This covers the _colpi draws after the hit. For example, a hit at 100 with 3 colpi
+                // reads draws 101 to 103.
+                for (int i = s.IdxEstrazione + 1; i <= (s.IdxEstrazione + _colpi) ; i++)
                 {
                     // Stops at the end draw chosen in the form, so hits near the end of the range
                     // get a shorter window.
@@ -280,7 +279,7 @@ namespace SuperCiclica
                     
                     foreach (int iRuota in _ruoteSelezionateRicerca)  // ciclo sulle ruote
                     {
-                        EstrazioneRuota e = statiche.archivio.GetEstrazioneDelSullaRuotaDi(i - 1, iRuota);
+                        EstrazioneRuota e = statiche.archivio.GetEstrazioneDelSullaRuotaDi(i, iRuota);
 
                         if (e != null)
                         {

@@ -4,6 +4,10 @@ using System.Collections.Generic;
 using LottoLibraryDL;
 
 namespace SuperCiclica {
+    public class Statistica {
+        public List<Sortita> Sortite = new List<Sortita>();
+    }
+
     public class Vincita {
         public int idxEstr;
         public int idxRuota;

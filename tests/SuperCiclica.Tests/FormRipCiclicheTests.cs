@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static SuperCiclica.Tests.Supporto;
+
+namespace SuperCiclica.Tests
+{
+    public class FormRipCiclicheTests
+    {
+        // 15 estrazioni su BA, cicli di 5: i cicli 1, 2 e 3 più il quarto, vuoto. L'ambo 1-2 esce nel
+        // primo ciclo come 1 2 e nel secondo come 2 1; tutti gli altri ambi escono una volta sola.
+        [Fact]
+        public void ElaboraOrdinaGliAmbiPerCicliEScegliLaCoperturaFinoAllaQuota()
+        {
+            var righe = new List<string>();
+            for (int e = 0; e < 15; e++)
+            {
+                int[] numeri = Enumerable.Range(5 * e + 1, 5).ToArray();
+                if (e == 7) { numeri[0] = 2; numeri[1] = 1; }
+                righe.Add(Riga(Giorno(e), "BA", numeri));
+            }
+            CaricaArchivio(righe);
+
+            using (var form = new FormRipCicliche())
+            {
+                form.Show();
+                Controllo<NumericUpDown>(form, "numericUpDownIntEstr").Value = 5;
+                Premi(form, "toolStripButtonElabora");
+
+                Assert.Equal("4", Controllo<Label>(form, "labelCicliConsiderati").Text);
+
+                var esiti = Righe(form, "listViewEsiti");
+                Assert.Equal(new[] { "01;02", "2" }, esiti[0]);
+                Assert.Equal(149, esiti.Count);
+                Assert.All(esiti.Skip(1), r => Assert.Equal("1", r[1]));
+
+                // 80% di 4 cicli = 3: l'ambo 1-2 ne copre due, un ambo del terzo ciclo il terzo
+                Assert.Equal("3 cicli", Controllo<Label>(form, "labelciclicopertura").Text);
+                var copertura = Righe(form, "listViewCopertura");
+                Assert.Equal(2, copertura.Count);
+                Assert.Equal(new[] { "01;02", "2" }, copertura[0]);
+                Assert.Equal("1", copertura[1][1]);
+            }
+        }
+    }
+}
