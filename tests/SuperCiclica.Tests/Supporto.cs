@@ -4,8 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using LottoLibraryDL;
-using SuperCiclica;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
