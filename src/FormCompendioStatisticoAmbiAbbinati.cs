@@ -255,10 +255,9 @@ namespace SuperCiclica
                     {
                         
                         EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(i - 1);
-                        // Only the month is compared, not the year, so a draw in the same month of
-                        // a later year also qualifies. The scan keeps going past the end of the
-                        // month instead of stopping there.
-                        if (estr.Data.Month == uscita.Data.Month)
+                        // Month and year are compared, so only a draw in the same month qualifies.
+                        // The scan keeps going past the end of the month instead of stopping there.
+                        if (estr.Data.Month == uscita.Data.Month && estr.Data.Year == uscita.Data.Year)
                         {
                             EstrazioneRuota estrRuota = estr.GetEstrazione(uscita.IdxRuota);
                             // Draws with no result for that wheel are skipped.

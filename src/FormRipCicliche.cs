@@ -116,15 +116,14 @@ namespace SuperCiclica
             int idCiclo = 0;
 
             // Cicla per creare i cicli
-            for (bool bContinua = true; bContinua; )
+            for (bool bContinua = true; bContinua && idxEstrDal + idCiclo * lenCiclo <= idxEstrAl; )
             {
                 idCiclo++;
                 // nuovo ciclo
                 Dictionary<String, List<Sortita>> possibiliCicli = new Dictionary<string, List<Sortita>>();
-                // The cycle is registered before its draws are read. The last one therefore holds
-                // only the draws left before idxEstrAl, and is empty when the range divides
-                // exactly. For example, draws 1 to 14 with lenCiclo 7 give idCiclo 3, and cycle 3
-                // is empty; it still counts toward the shown total and the coverage target.
+                // A cycle starts only while a draw is left, so the last one holds the draws left
+                // up to idxEstrAl and is never empty. For example, draws 1 to 14 with lenCiclo 7
+                // give 2 cycles.
                 cicli.Add(idCiclo, possibiliCicli);
 
                 // raccolta dati

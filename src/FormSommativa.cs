@@ -243,6 +243,7 @@ namespace SuperCiclica
             ordinati.Sort((esito1, esito2) => -esito1.sortite.Count.CompareTo(esito2.sortite.Count));
 
             listViewDelta.Items.Clear();
+            listViewSortite.Items.Clear();
             listViewDelta.BeginUpdate();
 
             foreach (EsitoDelta esitoDelta in ordinati)

@@ -5,7 +5,7 @@ namespace SuperCiclica
     using System.Windows.Forms;
 
     /// <summary>
-    /// Row comparer for a ListView: column 0 and 3 compare as text, 1 as dates, 2 as whole numbers;
+    /// Row comparer for a ListView: columns 0, 2 and 3 compare as text, 1 as dates;
     /// any other column leaves rows equal.
     /// </summary>
     internal class ListViewColumnSorterCompendioAmbiAbbinati : IComparer
@@ -48,12 +48,6 @@ namespace SuperCiclica
                     CompareResult = DateXey.CompareTo(DateYey);
                     break;
                 case 2:
-                    // Convert.ToInt16 throws on text that is not a number or lies outside
-                    // -32768..32767, so every cell here must parse.
-                    int IdXey = Convert.ToInt16(listviewX.SubItems[this.SortColumn].Text);
-                    int IdYey = Convert.ToInt16(listviewY.SubItems[this.SortColumn].Text);
-                    CompareResult = IdXey.CompareTo(IdYey);
-                    break;
                 case 3:
                     CompareResult = listviewX.SubItems[this.SortColumn].Text.CompareTo(listviewY.SubItems[this.SortColumn].Text);
                     break;

@@ -64,7 +64,8 @@ namespace SuperCiclica.Tests
         }
 
         // Il 5 esce su BA il 2 gennaio e su CA il 1° febbraio. Nello stesso mese e sulla stessa ruota escono
-        // poi 5-23 (BA, 4 gennaio) e 5-30 (CA, 3 febbraio); 5-40 esce il 4 gennaio ma su CA, e non conta.
+        // poi 5-23 (BA, 4 gennaio) e 5-30 (CA, 3 febbraio); 5-40 esce il 4 gennaio ma su CA, e non conta;
+        // 5-47 esce su BA in gennaio, ma del 2024, e non conta.
         [Fact]
         public void GliAmbiAbbinatiSiCercanoNelloStessoMeseSullaStessaRuota()
         {
@@ -75,6 +76,7 @@ namespace SuperCiclica.Tests
                 Riga(new DateTime(2023, 1, 4), "CA", 5, 40, 6, 7, 8),
                 Riga(new DateTime(2023, 2, 1), "CA", 5, 11, 12, 13, 14),
                 Riga(new DateTime(2023, 2, 3), "CA", 30, 5, 12, 13, 14),
+                Riga(new DateTime(2024, 1, 3), "BA", 5, 47, 12, 13, 14),
             });
             var uscite = new Statistica();
             // come il programma che apre il dialogo, IdxEstrazione conta le estrazioni da 1
@@ -83,7 +85,7 @@ namespace SuperCiclica.Tests
 
             using (var form = new FormCompendioStatisticoAmbiAbbinati(new Dictionary<string, Statistica> { { "05", uscite } },
                 new List<string> { "05" }, new DateTime(2023, 1, 1), new DateTime(2023, 2, 28), 2, 2,
-                new Dictionary<DateTime, MeseEsaminato>(), false, new List<int> { 0, 1 }, new List<string> { "05-30", "05-40", "05-23" }, 9))
+                new Dictionary<DateTime, MeseEsaminato>(), false, new List<int> { 0, 1 }, new List<string> { "05-30", "05-40", "05-47", "05-23" }, 9))
             {
                 form.Show();
                 var righe = Righe(form, "listViewCompendio");
@@ -97,6 +99,13 @@ namespace SuperCiclica.Tests
                 Assert.Equal("05-30", Righe(form, "listViewCompendio")[0][0]);
                 ClicColonna(form, 1);
                 Assert.Equal("05-23", Righe(form, "listViewCompendio")[0][0]);
+
+                // dalla data decrescente, un clic sulla ruota ordina per nome, il secondo inverte
+                ClicColonna(form, 1);
+                ClicColonna(form, 2);
+                Assert.Equal("Bari", Righe(form, "listViewCompendio")[0][2]);
+                ClicColonna(form, 2);
+                Assert.Equal("Cagliari", Righe(form, "listViewCompendio")[0][2]);
             }
         }
     }

@@ -8,7 +8,7 @@ namespace SuperCiclica.Tests
 {
     public class FormRipCiclicheTests
     {
-        // 15 estrazioni su BA, cicli di 5: i cicli 1, 2 e 3 più il quarto, vuoto. L'ambo 1-2 esce nel
+        // 15 estrazioni su BA, cicli di 5: i cicli 1, 2 e 3, nessuno vuoto. L'ambo 1-2 esce nel
         // primo ciclo come 1 2 e nel secondo come 2 1; tutti gli altri ambi escono una volta sola.
         [Fact]
         public void ElaboraOrdinaGliAmbiPerCicliEScegliLaCoperturaFinoAllaQuota()
@@ -28,19 +28,16 @@ namespace SuperCiclica.Tests
                 Controllo<NumericUpDown>(form, "numericUpDownIntEstr").Value = 5;
                 Premi(form, "toolStripButtonElabora");
 
-                Assert.Equal("4", Controllo<Label>(form, "labelCicliConsiderati").Text);
+                Assert.Equal("3", Controllo<Label>(form, "labelCicliConsiderati").Text);
 
                 var esiti = Righe(form, "listViewEsiti");
                 Assert.Equal(new[] { "01;02", "2" }, esiti[0]);
                 Assert.Equal(149, esiti.Count);
                 Assert.All(esiti.Skip(1), r => Assert.Equal("1", r[1]));
 
-                // 80% di 4 cicli = 3: l'ambo 1-2 ne copre due, un ambo del terzo ciclo il terzo
-                Assert.Equal("3 cicli", Controllo<Label>(form, "labelciclicopertura").Text);
-                var copertura = Righe(form, "listViewCopertura");
-                Assert.Equal(2, copertura.Count);
-                Assert.Equal(new[] { "01;02", "2" }, copertura[0]);
-                Assert.Equal("1", copertura[1][1]);
+                // 80% di 3 cicli = 2: l'ambo 1-2 li copre da solo
+                Assert.Equal("2 cicli", Controllo<Label>(form, "labelciclicopertura").Text);
+                Assert.Equal(new[] { new[] { "01;02", "2" } }, Righe(form, "listViewCopertura"));
             }
         }
     }

@@ -75,6 +75,12 @@ namespace SuperCiclica.Tests
                 Premi(form, "toolStripButtonElabora");
                 Assert.Equal(new[] { "30", "1" }, RigaDelta(form, 30));
                 Assert.Equal(new[] { "5", "1" }, RigaDelta(form, 5));
+
+                // anno di inizio dopo quello di fine: nessuna base, si svuotano entrambe le liste
+                Controllo<NumericUpDown>(form, "numericUpDownEndAnno").Value = 2023;
+                Premi(form, "toolStripButtonElabora");
+                Assert.Empty(Righe(form, "listViewDelta"));
+                Assert.Empty(Righe(form, "listViewSortite"));
             }
         }
     }
