@@ -66,6 +66,11 @@ namespace SuperCiclica
             int c;
             c = 0;
 
+            // A cell that the row does not have (a failure row holds only the month and
+            // "Insuccesso") compares as empty text.
+            string t0 = SortColumn < lviX.SubItems.Count ? lviX.SubItems[SortColumn].Text : "";
+            string t1 = SortColumn < lviY.SubItems.Count ? lviY.SubItems[SortColumn].Text : "";
+
             //c is the value to be returned....
 
             switch (SortColumn)
@@ -79,38 +84,42 @@ namespace SuperCiclica
                     c = dts0.CompareTo(dts1);
                     break;
                 case 1:
-                    // Parses with the current culture, so the date text must match the user's
-                    // regional format; an empty or malformed cell throws FormatException.
-                    DateTime d0 = Convert.ToDateTime(lviX.SubItems[SortColumn].Text);
-                    DateTime d1 = Convert.ToDateTime(lviY.SubItems[SortColumn].Text);
-                    c = d0.CompareTo(d1);
+                    // Parses with the current culture; if either cell is not a date (for
+                    // instance "Insuccesso"), the two cells compare as text.
+                    DateTime d0, d1;
+                    if (DateTime.TryParse(t0, out d0) && DateTime.TryParse(t1, out d1))
+                        c = d0.CompareTo(d1);
+                    else
+                        c = t0.CompareTo(t1);
                     break;
 
                 case 2:
                     // String.CompareTo is culture-sensitive and case-aware here; the
                     // case-insensitive comparer created in the constructor is not used by any
                     // branch.
-                    c = lviX.SubItems[SortColumn].Text.CompareTo(lviY.SubItems[SortColumn].Text);
+                    c = t0.CompareTo(t1);
                     break;
 
                 case 3:
-                    // ToInt16 accepts only whole numbers from -32768 to 32767; larger values
-                    // overflow and non-numeric text throws. An empty string gives 0.
-                    int su1 = Convert.ToInt16(lviX.SubItems[SortColumn].Text);
-                    int su2 = Convert.ToInt16(lviY.SubItems[SortColumn].Text);
-                    c = su1.CompareTo(su2);
+                    // Whole numbers from -32768 to 32767 compare as numbers; if either cell is
+                    // not one (a wheel name, a pair, an empty cell), the two cells compare as text.
+                    short su1, su2;
+                    if (Int16.TryParse(t0, out su1) && Int16.TryParse(t1, out su2))
+                        c = su1.CompareTo(su2);
+                    else
+                        c = t0.CompareTo(t1);
                   break;
 
                 case 4:
-                    string s1 = lviX.SubItems[SortColumn].Text;
-                    string s2 = lviY.SubItems[SortColumn].Text;
-                    c = s1.CompareTo(s2);
+                    c = t0.CompareTo(t1);
                     break;
 
                 case 5:
-                    int su10 = Convert.ToInt16(lviX.SubItems[SortColumn].Text);
-                    int su20 = Convert.ToInt16(lviY.SubItems[SortColumn].Text);
-                    c = su10.CompareTo(su20);
+                    short su10, su20;
+                    if (Int16.TryParse(t0, out su10) && Int16.TryParse(t1, out su20))
+                        c = su10.CompareTo(su20);
+                    else
+                        c = t0.CompareTo(t1);
                     break;
             }
             

@@ -60,6 +60,13 @@ namespace SuperCiclica.Tests
                 Assert.Equal(marzo.ToString("MMMM") + " 2023", Righe(form, "listViewCompendio")[0][0]);
                 ClicColonna(form, 0);
                 Assert.Equal(gennaio.ToString("MMMM") + " 2023", Righe(form, "listViewCompendio")[0][0]);
+
+                // le date in ordine con l'insuccesso in fondo; per ruota la riga senza ruota viene prima
+                ClicColonna(form, 1);
+                Assert.Equal(new[] { new DateTime(2023, 1, 10).ToShortDateString(), new DateTime(2023, 3, 2).ToShortDateString(), "Insuccesso" },
+                    Righe(form, "listViewCompendio").Select(r => r[1]));
+                ClicColonna(form, 3);
+                Assert.Equal(new[] { "", "Bari", "Roma" }, Righe(form, "listViewCompendio").Select(r => r.Length > 3 ? r[3] : ""));
             }
         }
 
