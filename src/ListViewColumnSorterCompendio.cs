@@ -101,6 +101,7 @@ namespace SuperCiclica
                     break;
 
                 case 3:
+                case 5:
                     // Whole numbers from -32768 to 32767 compare as numbers; if either cell is
                     // not one (a wheel name, a pair, an empty cell), the two cells compare as text.
                     short su1, su2;
@@ -112,14 +113,6 @@ namespace SuperCiclica
 
                 case 4:
                     c = t0.CompareTo(t1);
-                    break;
-
-                case 5:
-                    short su10, su20;
-                    if (Int16.TryParse(t0, out su10) && Int16.TryParse(t1, out su20))
-                        c = su10.CompareTo(su20);
-                    else
-                        c = t0.CompareTo(t1);
                     break;
             }
             
