@@ -58,8 +58,8 @@ namespace SuperCiclica
 
         /// <summary>
         /// Order matters: PrepareForm sets _conAmbata and the column layout, and ShowStatPlus
-        /// relies on both when filling rows and summaries. keyUsed must hold at least one entry,
-        /// because PrepareForm reads its first element before any count check.
+        /// relies on both when filling rows and summaries. An empty keyUsed gives the ambata layout
+        /// and no rows, because ShowStat fills nothing then.
         /// </summary>
         public FormCompendioStatistico(Dictionary<string, Statistica> sortite,
                             List<string> keyUsed,
@@ -115,8 +115,8 @@ namespace SuperCiclica
             // Only the first saved key decides the layout. Empty parts, such as the one after a
             // trailing ';', are skipped, so "12;" gives one element and turns on the ambata
             // layout, while "12;45" gives two and turns it off. A non-numeric part makes
-            // Convert.ToInt16 throw.
-            string[] allKey = _keyUsed[0].Split(';');
+            // Convert.ToInt16 throw. Without keys there are no parts.
+            string[] allKey = _keyUsed.Count > 0 ? _keyUsed[0].Split(';') : new string[0];
             List<int> elementi = new List<int>();
 
             _formatString.Clear();
@@ -425,40 +425,41 @@ namespace SuperCiclica
             }
 
             // qundi prelevo la statistica delle posizioni
+            // Senza mesi coperti i conteggi sono 0 e si divide per 1, così le percentuali restano a 0.
             if (_conAmbata)
             {
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in I posizione: " + _statisticaPosizioni[0].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[0] * 100) / (decimal)_totPosizioni).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[0] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in II posizione: " + _statisticaPosizioni[1].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[1] * 100) / (decimal)_totPosizioni).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[1] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in III posizione: " + _statisticaPosizioni[2].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[2] * 100) / (decimal)_totPosizioni).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[2] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in IV posizione: " + _statisticaPosizioni[3].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[3] * 100) / (decimal)_totPosizioni).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[3] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in V posizione: " + _statisticaPosizioni[4].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[4] * 100) / (decimal)_totPosizioni).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[4] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
             }

@@ -183,8 +183,8 @@ namespace SuperCiclica
         private void PrepareForm()
         {
             
-            // This reads the first key before ShowStat checks whether _keyUsed has any entries.
-            string[] chiavi = _keyUsed[0].Split(';');
+            // Without keys there are no parts; ShowStat then shows nothing.
+            string[] chiavi = _keyUsed.Count > 0 ? _keyUsed[0].Split(';') : new string[0];
 
             // These are alignment widths for String.Format when saving, one per column index. A
             // negative width pads on the right (left-aligned) and a positive one pads on the left
@@ -249,9 +249,9 @@ namespace SuperCiclica
                 foreach (Sortita uscita in numOrig.Sortite)
                 {
                     // i counts draws from 1, so index i - 1 is read; the first draw checked is the
-                    // one right after the past draw of the first number, and the last is the final
-                    // draw in the archive.
-                    for (int i = uscita.IdxEstrazione + 1; i <= statiche.archivio.Estrazioni.Count; i++)//tutte le estr del singolo numero
+                    // one right after the past draw of the first number, and the last is the _colpi-th
+                    // draw after it, or the final draw in the archive if that comes first.
+                    for (int i = uscita.IdxEstrazione + 1; i <= statiche.archivio.Estrazioni.Count && i <= uscita.IdxEstrazione + _colpi; i++)//le estr dei colpi del singolo numero
                     {
                         
                         EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(i - 1);

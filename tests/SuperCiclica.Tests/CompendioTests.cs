@@ -70,6 +70,30 @@ namespace SuperCiclica.Tests
             }
         }
 
+        // Con l'ambata e nessun mese coperto le posizioni restano a 0; senza chiavi i dialoghi si aprono vuoti.
+        [Fact]
+        public void ICompendiSiApronoSenzaMesiCopertiOSenzaChiavi()
+        {
+            var gennaio = new DateTime(2023, 1, 1);
+            var mesi = new Dictionary<DateTime, MeseEsaminato> { { gennaio, new MeseEsaminato { Data = gennaio } } };
+            foreach (var chiavi in new[] { new List<string> { "05" }, new List<string>() })
+                using (var form = new FormCompendioStatistico(new Dictionary<string, Statistica>(), chiavi,
+                    gennaio, new DateTime(2023, 1, 31), 1, 0, mesi, false, "0%", null, null))
+                {
+                    form.Show();
+                    Assert.Equal(chiavi.Count, Righe(form, "listViewCompendio").Count);
+                    if (chiavi.Count > 0)
+                        Assert.Contains("Vincite in V posizione: 0 --> " + 0m.ToString(".00") + "%", Righe(form, "listViewRisultati").Select(r => r[0]));
+                }
+
+            using (var form = new FormCompendioStatisticoAmbiAbbinati(new Dictionary<string, Statistica>(), new List<string>(),
+                gennaio, new DateTime(2023, 1, 31), 1, 0, mesi, false, new List<int> { 0 }, new List<string> { "05-23" }, 9))
+            {
+                form.Show();
+                Assert.Empty(Righe(form, "listViewCompendio"));
+            }
+        }
+
         // Il 5 esce su BA il 2 gennaio e su CA il 1° febbraio. Nello stesso mese e sulla stessa ruota escono
         // poi 5-23 (BA, 4 gennaio) e 5-30 (CA, 3 febbraio); 5-40 esce il 4 gennaio ma su CA, e non conta;
         // 5-47 esce su BA in gennaio, ma del 2024, e non conta.
