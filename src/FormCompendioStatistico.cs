@@ -226,9 +226,9 @@ namespace SuperCiclica
             // prelevo in sequenza i mesi esaminati
             foreach(DateTime mese in _mesiEsaminati.Keys)
             {
-                MeseEsaminato mesee = null;
+                MeseEsaminato meseEsaminato = null;
                 // The key comes from Keys, so the lookup always finds the month.
-                _mesiEsaminati.TryGetValue(mese, out mesee);
+                _mesiEsaminati.TryGetValue(mese, out meseEsaminato);
 
                 // compongo la stringa da mostrare
                 lvItem = new ListViewItem();
@@ -237,26 +237,26 @@ namespace SuperCiclica
                 lvItem.Tag = mese;  
 
                 // compongo la stringa relativa al mese esaminato
-                lvItem.Text = mese.ToString("MMMM") + " " + mesee.Data.Year;
+                lvItem.Text = mese.ToString("MMMM") + " " + meseEsaminato.Data.Year;
                 
                 // accodo il risultato del mese esaminato sulla form
-                if (mesee.SortitaCheCopre != null)
+                if (meseEsaminato.SortitaCheCopre != null)
                 {
                     // Counts covered months. It is the denominator for the per-wheel percentages.
                     _vinciteTotali++;
 
                     // mostro la data di uscita della sortita che ha coperto
-                    lvItem.SubItems.Add(mesee.SortitaCheCopre.Data.ToShortDateString());
+                    lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Data.ToShortDateString());
 
                     // controllo se ci sono numeri spia
                     if(_conNumeriSpia)
-                        lvItem.SubItems.Add(mesee.SortitaCheCopre.SortitaSpia.Numeri.Key);
+                        lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.SortitaSpia.Numeri.Key);
 
                     // mostro il colpo che ha coperto
-                    lvItem.SubItems.Add(mesee.SortitaCheCopre.Colpi.ToString());
+                    lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Colpi.ToString());
 
                     // mostro la ruota che ha coperto
-                    lvItem.SubItems.Add(LottoLibraryDL.utility.GetRuotaDescrFromIdx(mesee.SortitaCheCopre.IdxRuota));
+                    lvItem.SubItems.Add(LottoLibraryDL.utility.GetRuotaDescrFromIdx(meseEsaminato.SortitaCheCopre.IdxRuota));
 
                     VincitaPerRuota vpr;
 
@@ -265,22 +265,22 @@ namespace SuperCiclica
                     {
                         // The subitems added for a covered month follow the same conditional order
                         // as the columns, so a success row has exactly one text per column.
-                        lvItem.SubItems.Add(mesee.SortitaCheCopre.Posizione.ToString());
+                        lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Posizione.ToString());
 
                         int totale;
                         // Posizione is 1-based and is stored at Posizione - 1, so position 3
                         // increments key 2. A value outside 1..5 reads as 0 and then adds a new
                         // key that the summary never shows.
-                        _statisticaPosizioni.TryGetValue((mesee.SortitaCheCopre.Posizione - 1), out totale);
+                        _statisticaPosizioni.TryGetValue((meseEsaminato.SortitaCheCopre.Posizione - 1), out totale);
                         _totPosizioni++;
                         totale++;
-                        _statisticaPosizioni[mesee.SortitaCheCopre.Posizione - 1] = totale;
+                        _statisticaPosizioni[meseEsaminato.SortitaCheCopre.Posizione - 1] = totale;
                     }
 
                     // mostro il numero stesso
                     // controllo se ci sono ambetti usati, ed eventualmente aggiungo '*'
                     if (_ambettiUsati == null) 
-                        lvItem.SubItems.Add(mesee.SortitaCheCopre.Numeri.Key);
+                        lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Numeri.Key);
                     else 
                     {
                         bool trovato = false;
@@ -288,32 +288,32 @@ namespace SuperCiclica
                         {
                             // Coupling is by Key string equality. The break makes sure the " (*)"
                             // cell is added only once.
-                            if (num.Key.Equals(mesee.SortitaCheCopre.Numeri.Key))
+                            if (num.Key.Equals(meseEsaminato.SortitaCheCopre.Numeri.Key))
                             {
-                                lvItem.SubItems.Add(mesee.SortitaCheCopre.Numeri.Key + " (*)");
+                                lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Numeri.Key + " (*)");
                                 trovato = true;
                                 break;
                             }
                         }
                         if (!trovato)
-                            lvItem.SubItems.Add(mesee.SortitaCheCopre.Numeri.Key);
+                            lvItem.SubItems.Add(meseEsaminato.SortitaCheCopre.Numeri.Key);
                     }
 
                     // cerco se sono già state create le statistiche per la ruota
                     vpr = null;
                     // The per-wheel record is created on the first win for that wheel, so only
                     // wheels that won ever appear in the summary.
-                    _vincitePerRuota.TryGetValue(mesee.SortitaCheCopre.IdxRuota, out vpr);
+                    _vincitePerRuota.TryGetValue(meseEsaminato.SortitaCheCopre.IdxRuota, out vpr);
 
                     // se non ho le stat statistiche per la ruota le aggiungo
                     if (vpr == null)
                     {
                         vpr = new VincitaPerRuota();
-                        _vincitePerRuota.Add(mesee.SortitaCheCopre.IdxRuota, vpr);
+                        _vincitePerRuota.Add(meseEsaminato.SortitaCheCopre.IdxRuota, vpr);
                     }
 
                     // aggiorno le informazioni relative al numero di vincite per ogni ruota
-                    switch (mesee.SortitaCheCopre.Numeri.Elementi.Count)
+                    switch (meseEsaminato.SortitaCheCopre.Numeri.Elementi.Count)
                     {
                         // The number of elements chooses the bucket, from 1 for an estratto to 5
                         // for a cinquina. Any other count still counts as a win and still creates

@@ -235,15 +235,15 @@ namespace SuperCiclica
                 // Each pair is read as two digits, one separator character, then two digits, e.g.
                 // "05-23" gives "05" and "23". The first part is also the key into _sortite, so
                 // those keys must have the same two-digit form.
-                string risultato1 = combo.Substring(0,2);
-                string risultato2 = combo.Substring(3,2);
+                string primoNumero = combo.Substring(0,2);
+                string secondoNumero = combo.Substring(3,2);
 
                 Numeri combinazione = new Numeri();
-                combinazione.Elementi.Add(Convert.ToInt16(risultato1));
-                combinazione.Elementi.Add(Convert.ToInt16(risultato2));
+                combinazione.Elementi.Add(Convert.ToInt16(primoNumero));
+                combinazione.Elementi.Add(Convert.ToInt16(secondoNumero));
 
                 Statistica numOrig = null;
-                _sortite.TryGetValue(risultato1, out numOrig);
+                _sortite.TryGetValue(primoNumero, out numOrig);
 
                 bool trovato = false;
                 foreach (Sortita uscita in numOrig.Sortite)

@@ -151,7 +151,7 @@ namespace SuperCiclica
             listViewEsiti.Items.Clear();
             listViewEsiti.BeginUpdate();
 
-            int altgz10pc = 0;
+            int esitiVincenti = 0;
             int totamb = 0;
             int totambi = 0;
             int tottrn = 0;
@@ -178,7 +178,7 @@ namespace SuperCiclica
                 lvi.Tag = datoStat;
 
                 if(datoStat.Vincente)
-                    altgz10pc++;
+                    esitiVincenti++;
 
                 totamb += datoStat.ambate;
                 totambi += datoStat.ambi;
@@ -210,7 +210,7 @@ namespace SuperCiclica
             litem.SubItems[4].Text = (totqtrn * 100 / divisore).ToString() + " %";
             litem.SubItems[5].Text = (totcnqn * 100 / divisore).ToString() + " %";
 
-            labelPercVincita.Text = (altgz10pc * 100 / divisore).ToString() + " %";
+            labelPercVincita.Text = (esitiVincenti * 100 / divisore).ToString() + " %";
 
             if(listViewEsiti.Items.Count > 0)
             {
@@ -231,7 +231,7 @@ namespace SuperCiclica
         {
 
             int numeroColpi = 9;
-            bool saltaAggiornamen = false;
+            bool saltaAggiornamento = false;
 
             List<Numeri> previsioni = new List<Numeri>();
             datoStat.vincite.Clear();
@@ -244,14 +244,14 @@ namespace SuperCiclica
             {
                 // indice is the archive index read below. Past the last draw the window runs
                 // beyond the archive, so the entry is marked in progress.
-                // saltaAggiornamen is never reset, so no later draw is read either.
+                // saltaAggiornamento is never reset, so no later draw is read either.
                 if(indice >= statiche.archivio.NumeroEstrazioni)
                 {
                     datoStat.inCorso = true;
-                    saltaAggiornamen = true;
+                    saltaAggiornamento = true;
                 }
 
-                if(!saltaAggiornamen)
+                if(!saltaAggiornamento)
                 {
                     EstrazioneData estrazData = statiche.archivio.GetEstrazioneDiIndice(indice);
                     EstrazioneRuota estrazRuota = null;
@@ -273,17 +273,17 @@ namespace SuperCiclica
                                 // each hit by the element count.
                                 for(int k=1; k <= 5; k++)
                                 {
-                                    List<Numeri> numVersion;
-                                    numVersion = utility.GetCombinazioniInt(numPrev, k, null);
+                                    List<Numeri> combinazioni;
+                                    combinazioni = utility.GetCombinazioniInt(numPrev, k, null);
 
-                                    foreach(Numeri numVers in numVersion)
+                                    foreach(Numeri combinazione in combinazioni)
                                     {
                                         bool validaVinc = true;
 
-                                        if(numVers.Elementi.Count == 1)
+                                        if(combinazione.Elementi.Count == 1)
                                         {
                                             // le ambate vanno analizzate in modo selettivo
-                                            if(numVers.Elementi[0] != 90 && numVers.Elementi[0] != 09)
+                                            if(combinazione.Elementi[0] != 90 && combinazione.Elementi[0] != 09)
                                                 validaVinc = false;
                                         }
 
@@ -295,20 +295,20 @@ namespace SuperCiclica
                                             // hit, so the formations list shows each one, with 0
                                             // where it never came out. A list gathers hits from
                                             // both wheels and all nine draws.
-                                            datoStat.vincite.TryGetValue(numVers.Key, out lstV);
+                                            datoStat.vincite.TryGetValue(combinazione.Key, out lstV);
                                             if(lstV == null)
                                             {
                                                 lstV = new List<Vincita>();
-                                                datoStat.vincite.Add(numVers.Key, lstV);
+                                                datoStat.vincite.Add(combinazione.Key, lstV);
                                             }
 
                                             // controlla vincita
-                                            if(estrazRuota.Numeri.Contains(numVers))
+                                            if(estrazRuota.Numeri.Contains(combinazione))
                                             {
                                                 Vincita vinc = new Vincita();
                                                 vinc.idxEstr = indice;
                                                 vinc.idxRuota = estrazRuota.Ruota.Indice;
-                                                vinc.numeri = numVers;
+                                                vinc.numeri = combinazione;
                                                 vinc.data = estrazData.Data;
                                                 // Draws after the match. For example, a match at
                                                 // index 100 and a hit at indice 101 gives 1, so the
@@ -316,7 +316,7 @@ namespace SuperCiclica
                                                 vinc.colpi = indice - datoStat.idxEstrazione;
                                                 lstV.Add(vinc);
 
-                                                switch(numVers.Elementi.Count)
+                                                switch(combinazione.Elementi.Count)
                                                 {
                                                     case 1:
                                                         datoStat.ambate++;

@@ -243,18 +243,18 @@ namespace SuperCiclica
                     cicli.TryGetValue(i, out lSortitePerCiclo);
                     foreach (String idAmbo in lSortitePerCiclo.Keys)
                     {
-                        List<int> idicisdigiocare = null;
+                        List<int> cicliConAmbo = null;
 
-                        somma.TryGetValue(idAmbo, out idicisdigiocare);
-                        if (idicisdigiocare == null)
+                        somma.TryGetValue(idAmbo, out cicliConAmbo);
+                        if (cicliConAmbo == null)
                         {
-                            idicisdigiocare = new List<int>();
-                            somma.Add(idAmbo, idicisdigiocare);
+                            cicliConAmbo = new List<int>();
+                            somma.Add(idAmbo, cicliConAmbo);
                         }
 
                         try
                         {
-                            idicisdigiocare.Add(i);
+                            cicliConAmbo.Add(i);
                         }
                         catch
                         {

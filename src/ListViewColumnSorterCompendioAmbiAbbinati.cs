@@ -43,9 +43,9 @@ namespace SuperCiclica
                 case 1:
                      // Convert.ToDateTime parses with the current culture, so cell text must match
                      // its date format or this throws.
-                     DateTime DateXey = Convert.ToDateTime(listviewX.SubItems[this.SortColumn].Text);
-                    DateTime DateYey =Convert.ToDateTime(listviewY.SubItems[this.SortColumn].Text);
-                    CompareResult = DateXey.CompareTo(DateYey);
+                     DateTime dateX = Convert.ToDateTime(listviewX.SubItems[this.SortColumn].Text);
+                    DateTime dateY =Convert.ToDateTime(listviewY.SubItems[this.SortColumn].Text);
+                    CompareResult = dateX.CompareTo(dateY);
                     break;
                 case 2:
                 case 3:
