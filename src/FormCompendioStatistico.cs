@@ -120,7 +120,6 @@ namespace SuperCiclica
             List<int> elementi = new List<int>();
 
             _formatString.Clear();
-            int col = 0;   // contatore delle colonne
 
             // pulisco la list view
             listViewCompendio.Columns.Clear();
@@ -159,24 +158,19 @@ namespace SuperCiclica
                 column.Width = 80;
                 listViewCompendio.Columns.Add(column);
                 _formatString.Add("11");
-                col = 3;
             } 
-            else
-                col = 2;
 
             column = new ColumnHeader("Colpi");
             column.Text = "Colpi";
             column.Width = 60;
             listViewCompendio.Columns.Add(column);
             _formatString.Add("10");
-            col++;
 
             column = new ColumnHeader("Ruota");
             column.Text = "Ruota";
             column.Width = 60;
             listViewCompendio.Columns.Add(column);
             _formatString.Add("-15");
-            col++;
 
             if (_conAmbata)
             {
@@ -185,7 +179,6 @@ namespace SuperCiclica
                 column.Width = 60;
                 listViewCompendio.Columns.Add(column);
                 _formatString.Add("10");
-                col++;
             }
 
             column = new ColumnHeader("Combinazione");
@@ -412,7 +405,7 @@ namespace SuperCiclica
                 // a wheel out of 12 gives 3 * 100 / 12 = 25.00. The ".00" format drops the leading
                 // zero, so 0.5 shows as ".50".
                 if (_vinciteTotali > 0)
-                    percentuale = (decimal)(stat.VinciteTotali * 100) / (decimal)_vinciteTotali;
+                    percentuale = (decimal)(stat.VinciteTotali * 100) / _vinciteTotali;
 
                 lvItem.Text = "Vincite su " + 
                     LottoLibraryDL.utility.GetRuotaDescrFromIdx(ruota) + 
@@ -431,35 +424,35 @@ namespace SuperCiclica
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in I posizione: " + _statisticaPosizioni[0].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[0] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[0] * 100) / Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in II posizione: " + _statisticaPosizioni[1].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[1] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[1] * 100) / Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in III posizione: " + _statisticaPosizioni[2].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[2] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[2] * 100) / Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in IV posizione: " + _statisticaPosizioni[3].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[3] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[3] * 100) / Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
 
                 lvItem = new ListViewItem();
                 lvItem.Text = "Vincite in V posizione: " + _statisticaPosizioni[4].ToString() +
                     " --> " +
-                    ((decimal)(_statisticaPosizioni[4] * 100) / (decimal)Math.Max(_totPosizioni, 1)).ToString(".00") +
+                    ((decimal)(_statisticaPosizioni[4] * 100) / Math.Max(_totPosizioni, 1)).ToString(".00") +
                     "%";
                 listViewRisultati.Items.Add(lvItem);
             }

@@ -273,8 +273,7 @@ namespace SuperCiclica
                                 // each hit by the element count.
                                 for(int k=1; k <= 5; k++)
                                 {
-                                    List<Numeri> combinazioni;
-                                    combinazioni = utility.GetCombinazioniInt(numPrev, k, null);
+                                    List<Numeri> combinazioni = utility.GetCombinazioniInt(numPrev, k, null);
 
                                     foreach(Numeri combinazione in combinazioni)
                                     {

@@ -78,9 +78,6 @@ namespace SuperCiclica
                 MessageBox.Show("Si è verificato un errore: " + Environment.NewLine + ex.Message, "Errore",
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            finally
-            {
-            }
         }
 
         private void Elabora()
@@ -107,8 +104,6 @@ namespace SuperCiclica
             toolStripProgressBar1.Maximum = idxEstrAl;
             toolStripProgressBar1.Value = idxEstrDal;
             statusStrip1.Refresh();
-
-            DateTime from = DateTime.MinValue;
 
             // Dictionary con Chiave = ids consecutivi (1,2,...) e Value = Dictionary con Ciclo come chiave e lista delle sortite
             Dictionary<int, Dictionary<String, List<Sortita>>> cicli = new Dictionary<int, Dictionary<string, List<Sortita>>>();
@@ -197,7 +192,7 @@ namespace SuperCiclica
             }
 
             // ordina risultati
-            List<KeyValuePair<String, int>> sortedDict = Enumerable.ToList<KeyValuePair<String, int>>(risultati);
+            List<KeyValuePair<String, int>> sortedDict = risultati.ToList();
             // Descending by cycle count; the sort is not stable, so tied combinations have no
             // fixed order.
             sortedDict.Sort((pair1, pair2) => -pair1.Value.CompareTo(pair2.Value));
@@ -252,18 +247,12 @@ namespace SuperCiclica
                             somma.Add(idAmbo, cicliConAmbo);
                         }
 
-                        try
-                        {
-                            cicliConAmbo.Add(i);
-                        }
-                        catch
-                        {
-                        }
+                        cicliConAmbo.Add(i);
                     }
                 }
             
                 // sort descending the results
-                List<KeyValuePair<String, List<int>>> somma2 = Enumerable.ToList<KeyValuePair<String, List<int>>>(somma);
+                List<KeyValuePair<String, List<int>>> somma2 = somma.ToList();
                 somma2.Sort((pair1, pair2) => -pair1.Value.Count.CompareTo(pair2.Value.Count));
 
                 if (somma2.Count == 0)

@@ -63,8 +63,7 @@ namespace SuperCiclica
             ListViewItem lviY = (ListViewItem)y;
 
             // Columns outside 0 to 5 keep c at 0, so they compare as equal.
-            int c;
-            c = 0;
+            int c = 0;
 
             // A cell that the row does not have (a failure row holds only the month and
             // "Insuccesso") compares as empty text.

@@ -52,12 +52,9 @@ namespace SuperCiclica {
 
         public bool Vincente {
             get {
-                bool vincente = false;
                 // Any single prize level with a count of one or more makes the draw a win; a fresh
                 // instance, with every count at zero, is never winning.
-                vincente = (ambate >= 1 || ambi >= 1 || terni >= 1 || quaterne >= 1 || cinquine >= 1);
-
-                return vincente;
+                return (ambate >= 1 || ambi >= 1 || terni >= 1 || quaterne >= 1 || cinquine >= 1);
             }
         }
     }
