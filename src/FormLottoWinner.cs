@@ -271,7 +271,7 @@ namespace SuperCiclica
                             {
                                 // k is the combination size from 1 to 5. The switch below counts
                                 // each hit by the element count.
-                                for(int k=1; k <= 5; k++)
+                                for(int k=1; k <= Consts.MAX_NUMERI_RUOTA; k++)
                                 {
                                     List<Numeri> combinazioni = utility.GetCombinazioniInt(numPrev, k, null);
 

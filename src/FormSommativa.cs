@@ -108,7 +108,7 @@ namespace SuperCiclica
             numericUpDownEndAnno.Value = numericUpDownEndAnno.Maximum;
 
             numericUpDownPosizionePrimo.Minimum = 1;
-            numericUpDownPosizionePrimo.Maximum = 5;
+            numericUpDownPosizionePrimo.Maximum = Consts.MAX_NUMERI_RUOTA;
             numericUpDownPosizionePrimo.Value = 1;
 
             numericUpDownColpiDaVerificare.Minimum = 1;
